@@ -24,13 +24,13 @@ namespace WpsAddIn_TAD
         internal ComboBox cboThinWidth;
         internal Button btnDefault;
         private MainForm mf;
-        private bool flag;
+        private bool convert2ThreeLine;
 
-        public FormGrpTab(MainForm mf, bool flag = false)
+        public FormGrpTab(MainForm mf, bool convert2ThreeLine = false)
         {
             this.InitializeComponent();
             this.mf = mf;
-            this.flag = flag;
+            this.convert2ThreeLine = convert2ThreeLine;
         }
 
         protected override void Dispose(bool disposing)
@@ -209,7 +209,7 @@ namespace WpsAddIn_TAD
             this.nudThinRowNum.Value = this.mf.ThreeLineTab.thinRowNum;
             this.cboThinWidth.SelectedIndex = this.mf.ThreeLineTab.thinWidth;
             this.cboThickWidth.SelectedIndex = this.mf.ThreeLineTab.thickWidth;
-            if (this.flag)
+            if (this.convert2ThreeLine)
             {
                 this.nudRowCnt.Enabled = false;
                 this.nudColCnt.Enabled = false;
