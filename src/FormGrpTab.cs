@@ -198,7 +198,7 @@ namespace WpsAddIn_TAD
         {
             this.Icon = Resource1.AppIcon;
             this.BackColor = this.mf.BackColor;
-            base.CenterToScreen();
+            this.CenterToScreen();
             this.InitCtrls();
         }
 
@@ -225,14 +225,14 @@ namespace WpsAddIn_TAD
             table.thinWidth = this.cboThinWidth.SelectedIndex;
             table.thickWidth = this.cboThickWidth.SelectedIndex;
             this.mf.UpdateMruXmlFileThreeLineTab(this.mf.ThreeLineTab);
-            base.DialogResult = DialogResult.OK;
-            base.Close();
+            this.DialogResult = DialogResult.OK;
+            this.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            base.DialogResult = DialogResult.Cancel;
-            base.Close();
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
         }
 
         private void btnDefault_Click(object sender, EventArgs e)
