@@ -33,7 +33,7 @@ namespace WpsAddIn_TAD.Tests
         }
 
         [Fact]
-        public void FlagDisablesCountsDefaultResetsAndCancelChangesNothing()
+        public void Convert2ThreeLineDisablesCountsDefaultResetsAndCancelChangesNothing()
         {
             string file = MainFormTests.NewMruXmlFile();
             var mf = new MainForm(file);
